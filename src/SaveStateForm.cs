@@ -163,6 +163,8 @@ namespace SoMSaveStateManager
             try
             {
                 File.Delete(SaveDirectory + @"\CrowSave" + crowSaveFile.FileNumber.ToString() + ".sav");
+                // The control is removed only when the file deletion succeeded.
+                crowSavesFlowLayoutPanel.Controls.Remove(crowSaveFile);
             }
             catch (IOException)
             {
@@ -172,8 +174,6 @@ namespace SoMSaveStateManager
             {
                 
             }
-            // The control is removed whether or not the file deletion succeeded.
-            crowSavesFlowLayoutPanel.Controls.Remove(crowSaveFile);
         }
 
         private void PromoteCrowSave(Object crowSaveFileSender, CrowSaveEventArgs e)
@@ -183,12 +183,9 @@ namespace SoMSaveStateManager
             {
                 String oldFileName = SaveDirectory + @"\CrowSave" + crowSaveFile.FileNumber.ToString() + ".sav";
                 String newFileName = SaveDirectory + @"\slot_" + e.DestinationSlot + ".sav";
-                // File.Copy does not overwrite, so the slot file is deleted first.
-                if (File.Exists(newFileName))
-                {
-                    File.Delete(newFileName);
-                }
-                File.Copy(SaveDirectory + @"\CrowSave" + crowSaveFile.FileNumber.ToString() + ".sav", SaveDirectory + @"\slot_" + e.DestinationSlot + ".sav");
+                // Overwrites the slot file only once the backup has been opened, so a missing
+                // backup leaves the slot as it was.
+                File.Copy(oldFileName, newFileName, true);
                 // The matching base slot's description is updated only after the copy succeeds.
                 if (e.DestinationSlot == "auto")
                 {
